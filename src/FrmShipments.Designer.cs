@@ -614,7 +614,7 @@ namespace CourierAPI
             this.Controls.Add(this.fluentDesignFormControl1);
             this.FluentDesignFormControl = this.fluentDesignFormControl1;
             this.Margin = new System.Windows.Forms.Padding(2);
-            this.Name = "FrmShipments";
+            this.Name = "frmShipments";
             this.NavigationControl = this.actrlMain;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Shipments";

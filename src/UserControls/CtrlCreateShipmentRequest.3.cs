@@ -1,12 +1,5 @@
-using PRISATIX_API_ERP.Models;
-using Courier.Enums;
-using Courier.Helpers;
-using Courier.Models.ViewModels.Requests;
-using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors.Repository;
 using System.Windows.Forms;
-
-using static Courier.Models.ViewModels.Requests.ShipmentRequest;
 
 namespace CourierAPI.UserControls
 {

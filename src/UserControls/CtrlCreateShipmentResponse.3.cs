@@ -1,18 +1,11 @@
-using CourierAPI.Components;
-using CourierAPI.Connect;
 using DevExpress.Utils;
-using DevExpress.Utils.Controls;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraVerticalGrid;
 using DevExpress.XtraBars.Navigation;
 using System.Net.Http.Headers;
-using static CourierAPI.Components.Enums;
-using static CourierAPI.Components.Structs;
 
 namespace CourierAPI.UserControls
 {

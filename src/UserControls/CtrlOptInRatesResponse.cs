@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Newtonsoft.Json;
-using CourierAPI.Classes.CourierClient;
+using static CourierAPI.Classes.CourierClient;
 using DevExpress.XtraEditors;
 
 namespace CourierAPI.UserControls

@@ -1,0 +1,25 @@
+-- BranchInfo: one row per branch. The column order is the order of CtrlCompanyConfig.EnumBranchInfo,
+-- whose members are used as column ordinals.
+CREATE TABLE BranchInfo (
+    BranchId INT NOT NULL PRIMARY KEY,
+    BranchName NVARCHAR(100) NOT NULL,
+    Address NVARCHAR(250),
+    GoogleMapsLink NVARCHAR(500),
+    ContactPerson NVARCHAR(100),
+    ContactNumber NVARCHAR(20),
+    EMail NVARCHAR(100),
+    WhatsAppLinks NVARCHAR(250),
+    Province NVARCHAR(50),
+    Latitude DECIMAL(9, 6),
+    Longitude DECIMAL(9, 6),
+    GroupManBranchId INT,
+    ECommContactPerson NVARCHAR(100),
+    ECommEmail NVARCHAR(100),
+    ECommCell NVARCHAR(20),
+    ECommDebtor NVARCHAR(20),
+    IsActive BIT NOT NULL DEFAULT 1,
+    StreetAddress NVARCHAR(100),
+    LocalArea NVARCHAR(100),
+    City NVARCHAR(50),
+    Code NVARCHAR(10)
+);
