@@ -67,7 +67,6 @@ namespace DevExpress.XtraBars
     public class BarManager : Component, ISupportInitialize
     {
         public BarManager(IContainer container) { container.Add(this); }
-        public ItemList<Bar> Bars { get; } = new ItemList<Bar>();
         public ItemList<BarDockControl> DockControls { get; } = new ItemList<BarDockControl>();
         public ItemList<BarItem> Items { get; } = new ItemList<BarItem>();
         public Docking.DockManager DockManager { get; set; }

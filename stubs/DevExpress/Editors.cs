@@ -176,14 +176,23 @@ namespace DevExpress.XtraEditors
             MessageBox.Show(text, caption, buttons, icon);
     }
 
+    /// <summary>
+    /// Keeps the designed pixel layout: Mono's default font is larger than the designer's, and font
+    /// auto-scaling would otherwise stretch the controls away from the LayoutControl items that place them.
+    /// </summary>
     public class XtraForm : Form
     {
+        protected override bool ScaleChildren => false;
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified) { }
     }
 
+    /// <summary>Keeps the designed pixel layout, as XtraForm does.</summary>
     public class XtraUserControl : UserControl
     {
         public XtraUserControl() { Appearance = new AppearanceObject(this); }
         public AppearanceObject Appearance { get; }
+        protected override bool ScaleChildren => false;
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified) { }
     }
 
     public class XtraScrollableControl : Panel
@@ -273,6 +282,20 @@ namespace DevExpress.XtraEditors
             if (_mode != LabelAutoSizeMode.Vertical || Width <= 0) return;
             int h = TextRenderer.MeasureText(Text, Font, new Size(Width - Padding.Horizontal, int.MaxValue), TextFormatFlags.WordBreak).Height + Padding.Vertical;
             if (h != Height) Height = h;
+        }
+
+        /// <summary>Mono leaves out a line of text that doesn't fit whole, so the label draws its text itself.</summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            int a = (int)TextAlign;
+            using (var format = new StringFormat
+            {
+                Alignment = (a & 0x222) != 0 ? StringAlignment.Center : (a & 0x444) != 0 ? StringAlignment.Far : StringAlignment.Near,
+                LineAlignment = (a & 0x070) != 0 ? StringAlignment.Center : (a & 0x700) != 0 ? StringAlignment.Far : StringAlignment.Near,
+                FormatFlags = _mode == LabelAutoSizeMode.Vertical ? 0 : StringFormatFlags.NoWrap
+            })
+            using (var brush = new SolidBrush(Enabled ? ForeColor : SystemColors.GrayText))
+                e.Graphics.DrawString(Text, Font, brush, new RectangleF(Padding.Left, Padding.Top, Width - Padding.Horizontal, Height - Padding.Vertical), format);
         }
 
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); FitHeight(); }
@@ -373,6 +396,13 @@ namespace DevExpress.XtraEditors
         {
             get => _editValue;
             set { _editValue = value; Text = Convert.ToString(value); SelectEditValue(); }
+        }
+
+        /// <summary>An index outside the items selects nothing rather than throwing.</summary>
+        public new int SelectedIndex
+        {
+            get => base.SelectedIndex;
+            set => base.SelectedIndex = value >= 0 && value < Items.Count ? value : -1;
         }
 
         public new string SelectedText => SelectedIndex >= 0 ? GetItemText(SelectedItem) : base.SelectedText;
@@ -555,17 +585,22 @@ namespace DevExpress.XtraEditors
         void ISupportInitialize.EndInit() { }
     }
 
+    /// <summary>
+    /// A button that paints itself: Mono draws no caption taller than the button's inner area, and
+    /// DevExpress buttons are often 22-24 pixels high. Hovered and pressed appearances colour it.
+    /// </summary>
     public class SimpleButton : Button
     {
         static readonly ToolTip Tips = new ToolTip();
         BorderStyles _buttonStyle;
         string _toolTip;
+        bool _hovered, _pressed;
 
         public SimpleButton() { Appearance = new AppearanceObject(this); }
 
         public AppearanceObject Appearance { get; }
 
-        /// <summary>Kept, not given to the button: Mono lays a padded caption out of a short button and draws no text.</summary>
+        /// <summary>Kept, not given to the button: the caption is centred in the whole button.</summary>
         public new Padding Padding { get; set; }
 
         public AppearanceObject AppearanceHovered { get; } = new AppearanceObject();
@@ -576,12 +611,7 @@ namespace DevExpress.XtraEditors
         public BorderStyles ButtonStyle
         {
             get => _buttonStyle;
-            set
-            {
-                _buttonStyle = value;
-                FlatStyle = value == BorderStyles.Default ? FlatStyle.Standard : FlatStyle.Flat;
-                FlatAppearance.BorderSize = value == BorderStyles.NoBorder ? 0 : 1;
-            }
+            set { _buttonStyle = value; Invalidate(); }
         }
 
         public string ToolTip
@@ -594,8 +624,27 @@ namespace DevExpress.XtraEditors
         {
             base.OnCreateControl();
             DevExpress.XtraEditors.StyleController.Apply(StyleController, this, Appearance);
-            if (!AppearanceHovered.BackColor.IsEmpty) FlatAppearance.MouseOverBackColor = AppearanceHovered.BackColor;
-            if (!AppearancePressed.BackColor.IsEmpty) FlatAppearance.MouseDownBackColor = AppearancePressed.BackColor;
+        }
+
+        protected override void OnMouseEnter(EventArgs e) { _hovered = true; Invalidate(); base.OnMouseEnter(e); }
+        protected override void OnMouseLeave(EventArgs e) { _hovered = false; Invalidate(); base.OnMouseLeave(e); }
+        protected override void OnMouseDown(MouseEventArgs e) { _pressed = e.Button == MouseButtons.Left; Invalidate(); base.OnMouseDown(e); }
+        protected override void OnMouseUp(MouseEventArgs e) { _pressed = false; Invalidate(); base.OnMouseUp(e); }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            AppearanceObject state = _pressed ? AppearancePressed : _hovered ? AppearanceHovered : null;
+            Color back = state != null && !state.BackColor.IsEmpty ? state.BackColor : BackColor;
+            Color fore = !Enabled ? SystemColors.GrayText : state != null && !state.ForeColor.IsEmpty ? state.ForeColor : ForeColor;
+            Rectangle r = ClientRectangle;
+            using (var brush = new SolidBrush(back)) e.Graphics.FillRectangle(brush, r);
+            if (_buttonStyle == BorderStyles.Default || _buttonStyle == BorderStyles.Style3D)
+                ControlPaint.DrawBorder3D(e.Graphics, r, _pressed ? Border3DStyle.SunkenOuter : Border3DStyle.RaisedInner);
+            else if (_buttonStyle != BorderStyles.NoBorder)
+                ControlPaint.DrawBorder(e.Graphics, r, SystemColors.ControlDark, ButtonBorderStyle.Solid);
+            TextRenderer.DrawText(e.Graphics, Text, Font, r, fore,
+                TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak | TextFormatFlags.NoClipping);
+            if (Focused && ShowFocusCues) ControlPaint.DrawFocusRectangle(e.Graphics, Rectangle.Inflate(r, -3, -3));
         }
     }
 

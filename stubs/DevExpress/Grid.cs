@@ -148,7 +148,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     /// </summary>
     public class GridView : BaseView
     {
-        public const int InvalidRowHandle = int.MinValue;
+        const int InvalidRowHandle = int.MinValue;
         string _filter = "";
 
         public GridView() { Columns = new GridColumnCollection(this); }
@@ -330,10 +330,10 @@ namespace DevExpress.XtraGrid
         }
 
         /// <summary>A check box cell's change is committed at once, so CellValueChanged comes with the click.</summary>
-        protected override void OnCurrentCellDirtyStateChanged(EventArgs e)
+        protected override void OnCellContentClick(DataGridViewCellEventArgs e)
         {
-            base.OnCurrentCellDirtyStateChanged(e);
-            if (IsCurrentCellDirty && CurrentCell is DataGridViewCheckBoxCell) CommitEdit(DataGridViewDataErrorContexts.Commit);
+            base.OnCellContentClick(e);
+            if (CurrentCell is DataGridViewCheckBoxCell && !CurrentCell.ReadOnly) EndEdit();
         }
 
         protected override void OnCellValueChanged(DataGridViewCellEventArgs e)

@@ -2,6 +2,7 @@
 // what src/ uses. Controls go where their items are in the designer; the space the control has beyond
 // (or short of) the designed size goes to the largest item on each axis.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
@@ -66,8 +67,8 @@ namespace DevExpress.XtraLayout
 
     /// <summary>
     /// Lays out the controls of Root's items. Items ending at or after the largest item's far edge move or
-    /// grow by the extra width or height (the largest keeps at least MinShrink pixels; beyond that it
-    /// scrolls). A Custom MaxSize caps an item.
+    /// grow by the extra width or height, or shrink by the missing one as far as Slack allows (beyond that
+    /// the layout scrolls). A Custom MaxSize caps an item.
     /// </summary>
     public class LayoutControl : Panel, ISupportInitialize, XtraEditors.IStyleController
     {
@@ -83,14 +84,17 @@ namespace DevExpress.XtraLayout
         protected override void OnLayout(LayoutEventArgs levent)
         {
             base.OnLayout(levent);
-            if (Root == null || Root.Items.Count == 0) return;
+            // Sizes before the handle exists are passing ones (a tab page not sized yet, say); squeezing
+            // panels to them would lose their anchored children's layout.
+            if (!IsHandleCreated || Root == null || Root.Items.Count == 0) return;
             var items = Root.Items.ToList();
-            BaseLayoutItem wide = items.OrderByDescending(i => i.Size.Width).First();
-            BaseLayoutItem tall = items.OrderByDescending(i => i.Size.Height).First();
-            int dx = Math.Max(ClientSize.Width - Root.Size.Width, Math.Min(0, MinShrink - wide.Size.Width));
-            int dy = Math.Max(ClientSize.Height - Root.Size.Height, Math.Min(0, MinShrink - tall.Size.Height));
-            int splitX = wide.Bounds.Right, splitY = tall.Bounds.Bottom;
-            foreach (var item in items.OfType<LayoutControlItem>().Where(i => i.Control != null))
+            // A pixel or two short of the far edge still counts as reaching it.
+            int splitX = items.OrderByDescending(i => i.Size.Width).First().Bounds.Right - 2;
+            int splitY = items.OrderByDescending(i => i.Size.Height).First().Bounds.Bottom - 2;
+            var controls = items.OfType<LayoutControlItem>().Where(i => i.Control != null).ToList();
+            int dx = Math.Max(ClientSize.Width - Root.Size.Width, -Slack(controls.Where(i => i.Bounds.Left < splitX && i.Bounds.Right >= splitX), i => i.Size.Width));
+            int dy = Math.Max(ClientSize.Height - Root.Size.Height, -Slack(controls.Where(i => i.Bounds.Top < splitY && i.Bounds.Bottom >= splitY), i => i.Size.Height));
+            foreach (var item in controls)
             {
                 Rectangle r = item.Bounds;
                 int left = r.Left + (r.Left >= splitX ? dx : 0), right = r.Right + (r.Right >= splitX ? dx : 0);
@@ -103,6 +107,19 @@ namespace DevExpress.XtraLayout
                     Math.Max(0, size.Width - 2 * ItemPadding), Math.Max(0, size.Height - 2 * ItemPadding));
             }
             AutoScrollMinSize = new Size(Root.Size.Width + dx, Root.Size.Height + dy);
+        }
+
+        /// <summary>
+        /// How far the items that stretch can shrink: one holding controls of its own keeps its designed
+        /// size (its children are laid out for it), any other keeps MinShrink pixels.
+        /// </summary>
+        static int Slack(IEnumerable<LayoutControlItem> stretching, Func<BaseLayoutItem, int> size) =>
+            stretching.Select(i => i.Control.Controls.Count > 0 ? 0 : Math.Max(0, size(i) - MinShrink)).DefaultIfEmpty(0).Min();
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            PerformLayout();
         }
 
         protected override void OnPaint(PaintEventArgs e)
@@ -120,6 +137,6 @@ namespace DevExpress.XtraLayout
         }
 
         void ISupportInitialize.BeginInit() { }
-        void ISupportInitialize.EndInit() => PerformLayout();
+        void ISupportInitialize.EndInit() { }
     }
 }

@@ -78,7 +78,6 @@ namespace DevExpress.XtraTab
     {
         const int CloseSize = 14;
         XtraTabPage _prevPage;
-        BorderStyles _border;
         TabHeaderLocation _headerLocation;
 
         public XtraTabControl()
@@ -90,7 +89,7 @@ namespace DevExpress.XtraTab
 
         public new TabPageList<XtraTabPage> TabPages { get; }
         public ClosePageButtonShowMode ClosePageButtonShowMode { get; set; }
-        public BorderStyles BorderStyle { get => _border; set => _border = value; }
+        public BorderStyles BorderStyle { get; set; }
         public event TabPageChangedEventHandler SelectedPageChanged;
         public event EventHandler CloseButtonClick;
 
@@ -133,12 +132,6 @@ namespace DevExpress.XtraTab
             _prevPage = page;
             Invalidate();
             SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(prev, page));
-        }
-
-        protected override void OnControlRemoved(ControlEventArgs e)
-        {
-            base.OnControlRemoved(e);
-            if (e.Control == _prevPage && SelectedTab != _prevPage) OnSelectedIndexChanged(EventArgs.Empty);
         }
 
         protected override void OnDrawItem(DrawItemEventArgs e)

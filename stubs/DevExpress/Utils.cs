@@ -170,7 +170,7 @@ namespace DevExpress.XtraEditors.ViewInfo
 
 namespace DevExpress.Utils.Svg
 {
-    /// <summary>An SVG image kept as its markup; the resources hold it as bytes or text.</summary>
+    /// <summary>An SVG image kept as its markup; the resources hold it as bytes.</summary>
     [TypeConverter(typeof(SvgImageConverter))]
     public class SvgImage
     {
@@ -181,14 +181,10 @@ namespace DevExpress.Utils.Svg
     public class SvgImageConverter : TypeConverter
     {
         public override bool CanConvertFrom(ITypeDescriptorContext context, Type sourceType) =>
-            sourceType == typeof(byte[]) || sourceType == typeof(string) || base.CanConvertFrom(context, sourceType);
+            sourceType == typeof(byte[]) || base.CanConvertFrom(context, sourceType);
 
-        public override object ConvertFrom(ITypeDescriptorContext context, CultureInfo culture, object value)
-        {
-            if (value is byte[] bytes) return new SvgImage(Encoding.UTF8.GetString(bytes));
-            if (value is string text) return new SvgImage(text);
-            return base.ConvertFrom(context, culture, value);
-        }
+        public override object ConvertFrom(ITypeDescriptorContext context, CultureInfo culture, object value) =>
+            value is byte[] bytes ? new SvgImage(Encoding.UTF8.GetString(bytes)) : base.ConvertFrom(context, culture, value);
     }
 }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
@@ -81,6 +82,67 @@ namespace CourierAPI.Tests
             found.PerformClick();
             return text;
         }
+
+        /// <summary>
+        /// Opens the main window as Program.Main does and waits until the dashboard on its Home tab
+        /// has loaded its shipments; body runs with it and the window is closed afterwards.
+        /// </summary>
+        public static async Task WithMainForm(Func<FrmShipments, Task> body)
+        {
+            var form = new FrmShipments();
+            form.Show();
+            try
+            {
+                await Until(() => form.tabMain.TabPages.Count > 0 && Grid(form.tabMain.TabPages[0]).RowCount > 0);
+                await body(form);
+            }
+            finally
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList())
+                    open.Close();
+                form.Close();
+                form.Dispose();
+            }
+        }
+
+        /// <summary>Clicks the side-menu item held in the main window's field of that name.</summary>
+        public static void Menu(FrmShipments form, string element)
+        {
+            var menu = Field<DevExpress.XtraBars.Navigation.AccordionControl>(form, "actrlMain");
+            var item = Field<DevExpress.XtraBars.Navigation.AccordionControlElement>(form, element);
+            var node = Nodes(menu.Nodes).First(n => n.Tag == item);
+            typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(menu, new object[] { new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, 0, 0) });
+        }
+
+        private static System.Collections.Generic.IEnumerable<TreeNode> Nodes(TreeNodeCollection nodes)
+        {
+            foreach (TreeNode node in nodes)
+            {
+                yield return node;
+                foreach (var child in Nodes(node.Nodes)) yield return child;
+            }
+        }
+
+        /// <summary>A field of the owner's, public or not, as the designer or code-behind declares it.</summary>
+        public static T Field<T>(object owner, string name)
+        {
+            for (var type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                var field = type.GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+                if (field != null) return (T)field.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
+        }
+
+        /// <summary>Calls a method of the owner's, public or not.</summary>
+        public static object Call(object owner, string name, params object[] args) =>
+            owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
+                .Invoke(owner, args);
+
+        /// <summary>The first grid under parent.</summary>
+        public static DevExpress.XtraGrid.GridControl Grid(Control parent) =>
+            All(parent).OfType<DevExpress.XtraGrid.GridControl>().First();
 
         /// <summary>Every control under parent, depth first.</summary>
         public static System.Collections.Generic.IEnumerable<Control> All(Control parent)
