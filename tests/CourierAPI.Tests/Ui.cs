@@ -93,7 +93,7 @@ namespace CourierAPI.Tests
             form.Show();
             try
             {
-                await Until(() => form.tabMain.TabPages.Count > 0 && Grid(form.tabMain.TabPages[0]).RowCount > 0);
+                await Until(() => form.tabMain.TabPages.Count > 0 && Field<DevExpress.XtraGrid.GridControl>(form.tabMain.TabPages[0].Controls[0], "gridShipments").RowCount > 0);
                 await body(form);
             }
             finally
