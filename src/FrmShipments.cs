@@ -126,14 +126,22 @@ namespace CourierAPI
         #endregion
 
         #region [ Admin ]
-        private void tabMain_SelectedPageChanged(object sender, TabPageChangedEventArgs e)
+        private async void tabMain_SelectedPageChanged(object sender, TabPageChangedEventArgs e)
         {
             // The dashboard is refreshed only when it becomes the selected tab while
             // CreatedShipment is set. Clearing the flag makes it one refresh per set.
             if (tabMain.SelectedTabPage == tabMain.TabPages[0] && CreatedShipment)
             {
-                tabMain.SelectedTabPage.Refresh();
                 CreatedShipment = false;
+                try
+                {
+                    // Refresh() would only repaint the page: the dashboard fetches its page again.
+                    await ((CtrlDashboard)tabMain.SelectedTabPage.Controls[0]).RefreshShipmentAsync(CtrlDashboard.LimitNum, CtrlDashboard.OffsetNum);
+                }
+                catch (Exception ex)
+                {
+                    XtraMessageBox.Show(ex.Message, "Load Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
             }
         }
         #endregion

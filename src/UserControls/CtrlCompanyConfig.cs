@@ -222,6 +222,7 @@ namespace CourierAPI.UserControls
                 XtraMessageBox.Show(ex.Message, $"SQL Update Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
+            _dtBranchInfo = table;
             FillDetails(branchName);
             return table;
         }

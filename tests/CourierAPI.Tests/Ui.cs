@@ -78,7 +78,9 @@ namespace CourierAPI.Tests
                 }
                 return false;
             }, timeoutSeconds);
-            string text = string.Join(" ", All(box).OfType<Label>().Select(l => l.Text)) + " " + box.Text;
+            // Mono's message box draws its text itself and keeps it in a field.
+            object message = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(box);
+            string text = string.Join(" ", All(box).OfType<Label>().Select(l => l.Text)) + " " + message + " " + box.Text;
             found.PerformClick();
             return text;
         }
