@@ -16,6 +16,7 @@ namespace CourierAPI.Tests
     public static class Ui
     {
         private static readonly SynchronizationContext Context;
+        private static Exception _escaped;
 
         static Ui()
         {
@@ -25,6 +26,9 @@ namespace CourierAPI.Tests
             {
                 context = new WindowsFormsSynchronizationContext();
                 SynchronizationContext.SetSynchronizationContext(context);
+                // An exception that escapes the program's handlers fails the running test; unhandled,
+                // it would end this thread and with it every test after.
+                Application.ThreadException += (s, e) => _escaped ??= e.Exception;
                 ready.Set();
                 Application.Run();
             });
@@ -41,8 +45,11 @@ namespace CourierAPI.Tests
             var done = new TaskCompletionSource<bool>();
             Context.Post(async _ =>
             {
-                try { await body(); done.SetResult(true); }
-                catch (Exception ex) { done.SetException(ex); }
+                _escaped = null;
+                try { await body(); }
+                catch (Exception ex) { _escaped ??= ex; }
+                if (_escaped == null) done.SetResult(true);
+                else done.SetException(_escaped);
             }, null);
             if (!done.Task.Wait(TimeSpan.FromSeconds(timeoutSeconds)))
                 throw new TimeoutException("The UI test did not finish in time.");
