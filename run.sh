@@ -21,7 +21,7 @@ done
 if [ "$mode" = test ]; then
   runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
   # A scratch HOME keeps the settings and file-dialog state that tests save out of the user's.
-  HOME=$(mktemp -d) xvfb-run -a -s "-screen 0 1600x1000x24" mono "$runner" tests/CourierAPI.Tests/bin/Debug/net48/CourierAPI.Tests.dll -noshadow -parallel none
+  HOME=$(mktemp -d) xvfb-run -a -s "-screen 0 1600x1000x24" mono "$runner" tests/CourierAPI.Tests/bin/Debug/net48/CourierAPI.Tests.dll -noshadow -noappdomain -parallel none
 else
   cd src/bin/Debug/net48 && xvfb-run -a -s "-screen 0 1600x1000x24" mono CourierAPI.exe
 fi

@@ -31,7 +31,7 @@ namespace CourierAPI.Tests
                 try
                 {
                     Text(ctrl, "ContactNumber", changed);
-                    Later(Ui.Field<SimpleButton>(ctrl, "BtnSave").PerformClick);
+                    Ui.Later(Ui.Field<SimpleButton>(ctrl, "BtnSave").PerformClick);
                     Assert.Contains("Save Success", await Ui.Answer("OK"));
                     Assert.Equal(changed, Text(ctrl, "ContactNumber"));
                     Assert.Equal(Color.White, Ui.Field<TextEdit>(ctrl, "txtContactNumber").BackColor);
@@ -59,13 +59,13 @@ namespace CourierAPI.Tests
                 var whatsApp = Ui.Field<TextEdit>(ctrl, "txtWhatsAppLinks");
                 try
                 {
-                    Later(save.PerformClick);
+                    Ui.Later(save.PerformClick);
                     Assert.Contains("Incomplete Form", await Ui.Answer("OK"));
                     Assert.Equal(Color.FromArgb(255, 192, 192), whatsApp.BackColor);
 
                     Ui.Field<CheckEdit>(ctrl, "chkWhatsAppLinks").Checked = false;
                     Assert.False(whatsApp.Enabled);
-                    Later(save.PerformClick);
+                    Ui.Later(save.PerformClick);
                     Assert.Contains("Save Success", await Ui.Answer("OK"));
 
                     foreach (string field in Fields)
@@ -74,7 +74,7 @@ namespace CourierAPI.Tests
                         Ui.Field<CheckEdit>(ctrl, "chk" + field).Checked = false;
                         Assert.False(Ui.Field<TextEdit>(ctrl, "txt" + field).Enabled);
                     }
-                    Later(save.PerformClick);
+                    Ui.Later(save.PerformClick);
                     Assert.Contains("Validation Failed", await Ui.Answer("OK"));
                 }
                 finally
@@ -116,8 +116,6 @@ namespace CourierAPI.Tests
             }
         }
 
-        /// <summary>Clicks once the test awaits, so that a message box the click shows is left to Ui.Answer.</summary>
-        static void Later(Action click) => SynchronizationContext.Current.Post(_ => click(), null);
 
         static string Text(Control ctrl, string field) => Ui.Field<TextEdit>(ctrl, "txt" + field).Text;
         static void Text(Control ctrl, string field, string text) => Ui.Field<TextEdit>(ctrl, "txt" + field).Text = text;

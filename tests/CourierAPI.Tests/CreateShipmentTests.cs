@@ -100,7 +100,7 @@ namespace CourierAPI.Tests
                 var ctrl = await Open(form);
                 var create = Button(ctrl, "btnCreateShipment");
 
-                Later(create.PerformClick);
+                Ui.Later(create.PerformClick);
                 string both = await Ui.Answer("OK");
                 Assert.Contains("required(red) fields", both);
                 Assert.Contains("add a parcel", both);
@@ -110,7 +110,7 @@ namespace CourierAPI.Tests
 
                 Fill(ctrl);
                 Button(ctrl, "btnRemoveRow").PerformClick();
-                Later(create.PerformClick);
+                Ui.Later(create.PerformClick);
                 string parcel = await Ui.Answer("OK");
                 Assert.Contains("add a parcel", parcel);
                 Assert.DoesNotContain("required(red)", parcel);
@@ -118,7 +118,7 @@ namespace CourierAPI.Tests
 
                 Fill(ctrl, "Durban");
                 Ui.Field<TextEdit>(ctrl, "txtDACity").Text = "";
-                Later(create.PerformClick);
+                Ui.Later(create.PerformClick);
                 string fields = await Ui.Answer("OK");
                 Assert.Contains("required(red) fields", fields);
                 Assert.DoesNotContain("add a parcel", fields);
@@ -216,8 +216,6 @@ namespace CourierAPI.Tests
             return dialog;
         }
 
-        /// <summary>Clicks once the test awaits, so that a message box the click shows is left to Ui.Answer.</summary>
-        static void Later(Action click) => SynchronizationContext.Current.Post(_ => click(), null);
 
         static SimpleButton Button(Control ctrl, string name) => Ui.Field<SimpleButton>(ctrl, name);
         static string Text(Control ctrl, string name) => Ui.Field<TextEdit>(ctrl, name).Text;

@@ -45,7 +45,7 @@ namespace CourierAPI.Tests
         {
             Ui.Run(async () =>
             {
-                var shipment = await NewShipment();
+                var shipment = await Ui.NewShipment();
                 string reference = shipment.ShortTrackingReference;
                 await Ui.WithMainForm(async form =>
                 {
@@ -80,7 +80,7 @@ namespace CourierAPI.Tests
         {
             Ui.Run(async () =>
             {
-                string reference = (await NewShipment()).ShortTrackingReference;
+                string reference = (await Ui.NewShipment()).ShortTrackingReference;
                 await Ui.WithMainForm(async form =>
                 {
                     var view = await OpenFromDashboard(form, reference);
@@ -102,7 +102,7 @@ namespace CourierAPI.Tests
         {
             Ui.Run(async () =>
             {
-                string reference = (await NewShipment()).ShortTrackingReference;
+                string reference = (await Ui.NewShipment()).ShortTrackingReference;
                 Assert.NotNull(await CancelShipmentAsync(new CancelShipmentRequest { TrackingReference = reference }));
                 await Ui.WithMainForm(async form =>
                 {
@@ -133,7 +133,7 @@ namespace CourierAPI.Tests
         {
             Ui.Run(async () =>
             {
-                string reference = (await NewShipment()).ShortTrackingReference;
+                string reference = (await Ui.NewShipment()).ShortTrackingReference;
                 await Ui.WithMainForm(async form =>
                 {
                     Ui.Menu(form, "accGetShipments");
@@ -166,7 +166,7 @@ namespace CourierAPI.Tests
         {
             Ui.Run(async () =>
             {
-                string reference = (await NewShipment()).ShortTrackingReference;
+                string reference = (await Ui.NewShipment()).ShortTrackingReference;
                 await Ui.WithMainForm(async form =>
                 {
                     Ui.Menu(form, "accGetShipmentLabel");
@@ -198,7 +198,7 @@ namespace CourierAPI.Tests
         {
             Ui.Run(async () =>
             {
-                string reference = (await NewShipment()).ShortTrackingReference;
+                string reference = (await Ui.NewShipment()).ShortTrackingReference;
                 await Ui.WithMainForm(async form =>
                 {
                     Ui.Menu(form, "accCancelShipment");
@@ -312,7 +312,7 @@ namespace CourierAPI.Tests
                     {
                         boxes[1].Text = "127.0.0.1:5080/v2";
                         boxes[2].Text = " ";
-                        Later(save.PerformClick);
+                        Ui.Later(save.PerformClick);
                         Assert.Contains("Incomplete Form", await Ui.Answer("OK"));
                         Assert.Equal(new[] { true, false, false }, boxes.Select(b => b.BackColor.ToArgb() == Color.White.ToArgb()));
                         Assert.Equal(saved, names.Select(n => (string)settings[n]));
@@ -320,7 +320,7 @@ namespace CourierAPI.Tests
                         boxes[0].Text = "Production";
                         boxes[1].Text = "http://127.0.0.1:5080/v2";
                         boxes[2].Text = "not-the-key";
-                        Later(save.PerformClick);
+                        Ui.Later(save.PerformClick);
                         Assert.Contains("Save Success", await Ui.Answer("OK"));
                         Assert.True(boxes.All(b => b.BackColor.ToArgb() == Color.White.ToArgb()));
                         settings.Reload();
@@ -342,33 +342,6 @@ namespace CourierAPI.Tests
         #endregion
 
         #region Steps
-        /// <summary>Books a two-parcel Economy shipment through the client, as the tests' own.</summary>
-        private static async Task<CreateShipmentResponse> NewShipment()
-        {
-            if (!CourierClient.IsClientInitialized)
-                CourierClient.InitializeClient();
-            CourierAddress Address(string company, string street, string city, string code) =>
-                new CourierAddress { Type = "business", Company = company, StreetAddress = street, LocalArea = "Centre", City = city, Zone = "Gauteng", Country = "ZA", Code = code };
-            var shipment = await CreateShipmentAsync(new CreateShipmentRequest
-            {
-                CollectionAddress = Address("View Test Depot", "1 Depot Road", "Midrand", "1685"),
-                DeliveryAddress = Address("Receiver Ltd", "2 Harbour Street", "Durban", "4001"),
-                CollectionContact = new CourierContact { Name = "Sam Sender", MobileNumber = "011 555 0001", Email = "sam@mail.example" },
-                DeliveryContact = new CourierContact { Name = "Jane Receiver", MobileNumber = "031 555 0002", Email = "jane@mail.example" },
-                ParcelList = new List<Parcels>
-                {
-                    new Parcels { ParcelDescription = "Books", SubmittedLengthCm = 30, SubmittedWidthCm = 20, SubmittedHeightCm = 10, SubmittedWeightKg = 4 },
-                    new Parcels { ParcelDescription = "Papers", SubmittedLengthCm = 40, SubmittedWidthCm = 30, SubmittedHeightCm = 2, SubmittedWeightKg = 1 },
-                },
-                ServiceLevelCode = "ECO",
-                DeclaredValue = 1100,
-                DeliveryAfter = "08:00",
-                DeliveryBefore = "17:00",
-            });
-            Assert.NotNull(shipment);
-            return shipment;
-        }
-
         /// <summary>Double-clicks the shipment's row on the dashboard and returns the view its tab shows.</summary>
         private static async Task<CtrlGetShipmentResponse> OpenFromDashboard(FrmShipments form, string reference)
         {
@@ -412,14 +385,13 @@ namespace CourierAPI.Tests
         private static void Find(CtrlFindShipment finder, string reference)
         {
             Ui.Field<TextEdit>(finder, "txtTrackingReference").Text = reference;
-            Later(Ui.Field<SimpleButton>(finder, "btnFind").PerformClick);
+            Ui.Later(Ui.Field<SimpleButton>(finder, "btnFind").PerformClick);
         }
 
         /// <summary>
         /// Clicks once the test awaits again, so that a message box the click shows at once is
         /// left to Ui.Answer instead of blocking the test.
         /// </summary>
-        private static void Later(Action click) => SynchronizationContext.Current.Post(_ => click(), null);
 
         /// <summary>Waits until the finder's button is enabled again, its search done.</summary>
         private static Task Idle(CtrlFindShipment finder) => Ui.Until(() => Ui.Field<SimpleButton>(finder, "btnFind").Enabled);

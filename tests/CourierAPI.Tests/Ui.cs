@@ -1,9 +1,13 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using CourierAPI.Classes;
+using Xunit;
+using static CourierAPI.Classes.CourierClient;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
@@ -152,6 +156,39 @@ namespace CourierAPI.Tests
         /// <summary>The first grid under parent.</summary>
         public static DevExpress.XtraGrid.GridControl Grid(Control parent) =>
             All(parent).OfType<DevExpress.XtraGrid.GridControl>().First();
+
+        /// <summary>
+        /// Posts a click to run after the current step, so that a modal box it shows at once does
+        /// not block the test before Answer can press its button.
+        /// </summary>
+        public static void Later(Action click) => SynchronizationContext.Current.Post(_ => click(), null);
+
+        /// <summary>Books a two-parcel Economy shipment through the client, as the tests' own.</summary>
+        public static async Task<CreateShipmentResponse> NewShipment()
+        {
+            if (!CourierClient.IsClientInitialized)
+                CourierClient.InitializeClient();
+            CourierAddress Address(string company, string street, string city, string code) =>
+                new CourierAddress { Type = "business", Company = company, StreetAddress = street, LocalArea = "Centre", City = city, Zone = "Gauteng", Country = "ZA", Code = code };
+            var shipment = await CreateShipmentAsync(new CreateShipmentRequest
+            {
+                CollectionAddress = Address("View Test Depot", "1 Depot Road", "Midrand", "1685"),
+                DeliveryAddress = Address("Receiver Ltd", "2 Harbour Street", "Durban", "4001"),
+                CollectionContact = new CourierContact { Name = "Sam Sender", MobileNumber = "011 555 0001", Email = "sam@mail.example" },
+                DeliveryContact = new CourierContact { Name = "Jane Receiver", MobileNumber = "031 555 0002", Email = "jane@mail.example" },
+                ParcelList = new List<Parcels>
+                {
+                    new Parcels { ParcelDescription = "Books", SubmittedLengthCm = 30, SubmittedWidthCm = 20, SubmittedHeightCm = 10, SubmittedWeightKg = 4 },
+                    new Parcels { ParcelDescription = "Papers", SubmittedLengthCm = 40, SubmittedWidthCm = 30, SubmittedHeightCm = 2, SubmittedWeightKg = 1 },
+                },
+                ServiceLevelCode = "ECO",
+                DeclaredValue = 1100,
+                DeliveryAfter = "08:00",
+                DeliveryBefore = "17:00",
+            });
+            Assert.NotNull(shipment);
+            return shipment;
+        }
 
         /// <summary>Every control under parent, depth first.</summary>
         public static System.Collections.Generic.IEnumerable<Control> All(Control parent)
