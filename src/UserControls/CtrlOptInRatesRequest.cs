@@ -106,8 +106,6 @@ namespace CourierAPI.UserControls
             txtDAZone.Text = "Gauteng";
             txtDACountry.Text = "ZA";
             txtDACode.Text = "0081";
-            // The M suffix stores a boxed decimal, which the unboxing casts in btnGetRates_Click
-            // require.
             txtDALatitude.EditValue = -25.8066557999999M;
             txtDALongitude.EditValue = 28.334732M;
         }
@@ -135,9 +133,8 @@ namespace CourierAPI.UserControls
 
             #region DeliveryAddress
 
-            // Latitude and Longitude must hold a boxed decimal. A null or typed-text value makes
-            // the casts throw before any request is sent. The collection address sends no
-            // coordinates.
+            // Latitude and Longitude take typed numbers; an empty field sends 0. The collection
+            // address sends no coordinates.
             CourierAddress DA = new CourierAddress
             {
                 Type = cmbDAType.Text.ToLower(),
@@ -148,8 +145,8 @@ namespace CourierAPI.UserControls
                 Zone = txtDAZone.Text,
                 Country = txtDACountry.Text,
                 Code = txtDACode.Text,
-                Latitude = (decimal)txtDALatitude.EditValue,
-                Longitude = (decimal)txtDALongitude.EditValue
+                Latitude = Convert.ToDecimal(txtDALatitude.EditValue),
+                Longitude = Convert.ToDecimal(txtDALongitude.EditValue)
             };
 
             #endregion

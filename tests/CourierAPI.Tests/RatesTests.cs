@@ -98,7 +98,13 @@ namespace CourierAPI.Tests
             {
                 Ui.Menu(form, "accGetOptInRates");
                 var request = Selected<CtrlOptInRatesRequest>(form);
-                Click(request, "btnUseTestData");
+                // Typed as a user types them: each TextEdit holds its text, the coordinates too.
+                Ui.Field<ComboBoxEdit>(request, "cmbCAType").Text = "Business";
+                Ui.Field<ComboBoxEdit>(request, "cmbDAType").Text = "Residential";
+                foreach (var (field, text) in new[] { ("CAStreetAddress", "1 Main Road"), ("CACity", "Pretoria"), ("CAZone", "Gauteng"),
+                    ("CACountry", "ZA"), ("CACode", "0181"), ("DAStreetAddress", "12 Ridge Road"), ("DACity", "Durban"),
+                    ("DAZone", "KwaZulu-Natal"), ("DACountry", "ZA"), ("DACode", "4001"), ("DALatitude", "-29.85"), ("DALongitude", "31.02") })
+                    Ui.Field<TextEdit>(request, "txt" + field).Text = text;
                 Click(request, "btnGetRates");
                 await Ui.Until(() => form.tabMain.SelectedTabPage.Text == "Opt-In Rates Response");
 
