@@ -25,8 +25,8 @@ namespace CourierAPI.Classes
         public static bool IsClientInitialized;
 
         /// <summary>
-        /// Null members are left out of request bodies, so an address without coordinates or
-        /// entered text sends only what was filled in.
+        /// Null members, those a caller never sets (such as entered_address), are left out of
+        /// request bodies. Coordinates are decimals, so they are always sent: 0 when empty.
         /// </summary>
         private static readonly JsonSerializerSettings JsonSettings = new JsonSerializerSettings
         {
