@@ -196,9 +196,9 @@ namespace CourierAPI.UserControls
                         Longitude = Convert.ToDecimal(txtDALongitude.EditValue),
                     };
 
-                    // The parcel list is read from the grid only while it is empty; once filled,
-                    // later grid edits are not read again here.
-                    if (_listParcels.Count == 0) _listParcels = getParcelsList();
+                    // The parcel list is read from the grid on every click, so later grid edits
+                    // are included.
+                    _listParcels = getParcelsList();
 
                     GetRatesRequest shipmentDetailsRequest = new GetRatesRequest
                     {
@@ -217,6 +217,10 @@ namespace CourierAPI.UserControls
                         new GetOptInRatesRequest
                             { CollectionAddress = collectionAddress, DeliveryAddress = deliveryAddress });
 
+                    clstOptInRates.Items.Clear();
+                    _listOptInRates.Clear();
+                    clstOptInTimeBased.Items.Clear();
+                    _listOptInTimeId.Clear();
                     // Each check list and its backing list are appended in the same order, so a
                     // checked index in GetRatesTableAsync picks the matching rate object.
                     foreach (var item in optInResponse.OptInRatesList)
