@@ -35,8 +35,8 @@ namespace CourierAPI.UserControls
         private readonly DataTable _dtParcel = new DataTable();
         private DataTable _dtBranchInfo = new DataTable();
         /// <summary>
-        /// Not readonly, because it is replaced with the list built from the grid the first time a
-        /// shipment is created.
+        /// Not readonly, because it is replaced with the list built from the grid each time rates
+        /// are fetched or a shipment is created.
         /// </summary>
         private List<Parcels> _listParcels = new List<Parcels>();
 
@@ -344,7 +344,7 @@ namespace CourierAPI.UserControls
         {
             // Single quotes are doubled so that a branch name containing an apostrophe doesn't
             // break the DataTable.Select filter expression.
-            string selectString = $"BranchName = '{cmbCollectionAddress.SelectedText.Replace("'", "''")}'";
+            string selectString = $"BranchName = '{cmbCollectionAddress.Text.Replace("'", "''")}'";
 
             // The name must match a row exactly: an empty result makes [0] throw, and with
             // duplicate names the first row wins.
@@ -407,12 +407,8 @@ namespace CourierAPI.UserControls
                 DelCon.MobileNumber = txtDCMobileNumber.Text;
                 DelCon.Email = txtDCEmail.Text;
 
-                // The grid is read only while the cached list is empty; once filled, later edits
-                // to the grid are not picked up by another attempt on this control.
-                if (_listParcels.Count == 0)
-                {
-                    _listParcels = getParcelsList();
-                }
+                // The grid is read on every attempt, so later edits to the grid are picked up.
+                _listParcels = getParcelsList();
 
                 List<int> lstOptinRates = new List<int>();
 

@@ -140,6 +140,35 @@ namespace CourierAPI.Tests
         }
 
         [Fact]
+        public void GetRatesAgain_AfterAParcelIsAdded_ReplacesTheOptIns_CreateBooksEveryGridParcel()
+        {
+            Ui.Run(() => Ui.WithMainForm(async form =>
+            {
+                var ctrl = await Open(form);
+                var tab = form.tabMain.SelectedTabPage;
+                Fill(ctrl);
+                await GetRates(ctrl);
+                var optIns = Ui.Field<CheckedListBoxControl>(ctrl, "clstOptInRates");
+                var listed = optIns.Items.Cast<object>().ToList();
+                optIns.SetItemChecked(0, true);
+
+                Fill(ctrl); // a second parcel
+                Button(ctrl, "btnGetRates").PerformClick();
+                await Ui.Until(() => optIns.Items.Count > 0 && optIns.CheckedIndices.Count == 0);
+                Assert.Equal(listed, optIns.Items.Cast<object>());
+
+                Ui.Field<ComboBoxEdit>(ctrl, "cmbServiceLevel").SelectedIndex = 1;
+                Button(ctrl, "btnCreateShipment").PerformClick();
+                Ui.Field<SimpleButton>(await Confirmation(), "btnCancel").PerformClick();
+                Fill(ctrl); // a third, after the confirmation was cancelled
+                Button(ctrl, "btnCreateShipment").PerformClick();
+                Ui.Field<SimpleButton>(await Confirmation(), "btnOK").PerformClick();
+                await Ui.Until(() => tab.IsDisposed);
+                Assert.Equal(3, ctrl.Response.ParcelsResponses.Count);
+            }));
+        }
+
+        [Fact]
         public void ServiceLevel_ComboPositionPicksTheCode_LofEcoLsfLseLsx_AsTheRatesListThem()
         {
             Ui.Run(() => Ui.WithMainForm(async form =>
