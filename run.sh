@@ -5,7 +5,7 @@ set -euo pipefail
 cd "$(dirname "$0")"
 mode=${1:-app}
 export MONO_IOMAP=all
-# The dashboard builds its dates as day/month/year strings for the current culture.
+# Typed amounts and coordinates are read with the current culture; en_GB takes a decimal point.
 export LANG=en_GB.UTF-8
 
 dotnet build CourierAPI.sln -nologo -v q

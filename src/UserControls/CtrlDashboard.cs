@@ -106,16 +106,16 @@ namespace CourierAPI.UserControls
                     FillDataGrid();
                 }
 
-                // The string is day/month/year, and Convert.ToDateTime parses it with the current
-                // culture. The range defaults to the current month, ending at 00:00 on its last
+                // The dates are built from year, month and day, so the current culture does not
+                // matter. The range defaults to the current month, ending at 00:00 on its last
                 // day.
-                dateFrom.DateTime = Convert.ToDateTime($"01/{DateTime.Now.Month}/{DateTime.Now.Year}");
-                dateTo.DateTime = Convert.ToDateTime($"{DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month)}/{DateTime.Now.Month}/{DateTime.Now.Year}");
+                dateFrom.DateTime = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
+                dateTo.DateTime = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month));
 
                 // This is the query-string fragment sent by Apply Filter, and zzz appends the
-                // local UTC offset, such as +02:00. The string is fixed when built: later edits to
-                // dateFrom or dateTo, or a new date type, take effect only when a period or month
-                // is picked again.
+                // local UTC offset, such as +02:00. The string is fixed when built, except that Apply
+                // Filter rebuilds it in Specify Date Range mode: otherwise later edits to dateFrom or
+                // dateTo, or a new date type, take effect only when a period or month is picked again.
                 _dateFilter = $"date_filter={_dateType}&start_date={dateFrom.DateTime:yyyy-MM-dd HH:mm:sszzz}&end_date={dateTo.DateTime:yyyy-MM-dd HH:mm:sszzz}";
 
             }
@@ -310,6 +310,7 @@ namespace CourierAPI.UserControls
             }
             catch (Exception ex)
             {
+                Enabled = true;
                 XtraMessageBox.Show(ex.Message, "Load Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -375,7 +376,7 @@ namespace CourierAPI.UserControls
 
                             // The first page is reloaded with no offset, and then the counters are
                             // reset to match it.
-                            await RefreshShipmentAsync(LimitNum);
+                            await RefreshShipmentAsync(cmbLimit.Text == "All" ? 9999 : LimitNum);
 
                             btnPreviousPage.Enabled = false;
                             PageNum = 1;
@@ -507,13 +508,14 @@ namespace CourierAPI.UserControls
                 Enabled = false;
 
                 // The current page is re-fetched with the same size and offset.
-                await RefreshShipmentAsync(LimitNum, OffsetNum);
+                await RefreshShipmentAsync(cmbLimit.Text == "All" ? 9999 : LimitNum, OffsetNum);
 
                 Enabled = true;
 
             }
             catch (Exception ex)
             {
+                Enabled = true;
                 XtraMessageBox.Show(ex.Message, "Load Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -652,7 +654,7 @@ namespace CourierAPI.UserControls
         }
         /// <summary>
         /// Only the field name is stored here; _dateFilter is not rebuilt, so the new type is used
-        /// once a period or month is next selected.
+        /// once a period or month is next selected, or Apply Filter is pressed in Specify Date Range.
         /// </summary>
         private void cmbDateType_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -764,6 +766,10 @@ namespace CourierAPI.UserControls
         {
             try
             {
+                if (cmbPeriod.SelectedIndex == (int)Period.SpecifyDateRange)
+                {
+                    _dateFilter = $"date_filter={_dateType}&start_date={dateFrom.DateTime:yyyy-MM-dd HH:mm:sszzz}&end_date={dateTo.DateTime:yyyy-MM-dd HH:mm:sszzz}";
+                }
                 await RefreshShipmentAsync(_dateFilter);
             }
             catch (Exception ex)

@@ -2,8 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using CourierAPI.UserControls;
@@ -224,6 +226,7 @@ namespace CourierAPI.Tests
                 var limit = Ui.Field<ComboBoxEdit>(dash, "cmbLimit");
                 try
                 {
+                    while ((await Server()).Count <= 100) await Ui.NewShipment(); // so that All shows more than the largest page used
                     Assert.False(previous.Enabled);
                     foreach (var (button, page) in new[] { ("btnNextPage", 2), ("btnNextPage", 3), ("btnPreviousPage", 2), ("btnPreviousPage", 1) })
                     {
@@ -238,6 +241,7 @@ namespace CourierAPI.Tests
                     Assert.Equal(("Page 1", 0, false), (label.Text, CtrlDashboard.OffsetNum, previous.Enabled));
 
                     await AssertPage(dash, () => limit.SelectedIndex = 4, 0, 9999); // All
+                    await AssertPage(dash, () => Button(dash, "btnRefresh").PerformClick(), 0, 9999);
                     var table = Ui.Field<GridControl>(dash, "gridShipments").DataSource;
                     Button(dash, "btnNextPage").PerformClick();
                     Assert.Equal("Page 2", label.Text);
@@ -285,6 +289,57 @@ namespace CourierAPI.Tests
                 Assert.True(from.Visible && to.Visible && !month.Visible);
                 Assert.Equal($"date_filter=delivered_date&start_date={from.DateTime:yyyy-MM-dd HH:mm:sszzz}&end_date={to.DateTime:yyyy-MM-dd HH:mm:sszzz}", Ui.Field<string>(dash, "_dateFilter"));
                 await Task.CompletedTask;
+            }));
+        }
+
+        [Fact]
+        public void DefaultRange_IsTheCurrentMonth_InAMonthFirstCultureToo()
+        {
+            Ui.Run(async () =>
+            {
+                var culture = Thread.CurrentThread.CurrentCulture;
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+                try
+                {
+                    await Ui.WithMainForm(async form =>
+                    {
+                        var dash = Home(form);
+                        DateTime today = DateTime.Today, first = new DateTime(today.Year, today.Month, 1), last = first.AddMonths(1).AddDays(-1);
+                        await Ui.Until(() => Ui.Field<string>(dash, "_dateFilter") != null, 5);
+                        Assert.Equal((first, last), (Ui.Field<DateEdit>(dash, "dateFrom").DateTime, Ui.Field<DateEdit>(dash, "dateTo").DateTime));
+                        Assert.Equal($"date_filter=time_created&start_date={first:yyyy-MM-dd HH:mm:sszzz}&end_date={last:yyyy-MM-dd HH:mm:sszzz}", Ui.Field<string>(dash, "_dateFilter"));
+                    });
+                }
+                finally
+                {
+                    Thread.CurrentThread.CurrentCulture = culture;
+                }
+            });
+        }
+
+        [Fact]
+        public void FailedFetch_PageSizeOrRefresh_ShowsWhyAndLeavesTheDashboardEnabled()
+        {
+            Ui.Run(() => Ui.WithMainForm(async form =>
+            {
+                var dash = Home(form);
+                try
+                {
+                    await Ui.WithSetting("APIUrl", "http://127.0.0.1:5080/none/", async () =>
+                    {
+                        foreach (Action act in new Action[] { () => Ui.Field<ComboBoxEdit>(dash, "cmbLimit").SelectedIndex = 1, () => Button(dash, "btnRefresh").PerformClick() })
+                        {
+                            act();
+                            Assert.Contains("404 Not Found", await Ui.Answer("OK"));
+                            Assert.Contains("Load Failed", await Ui.Answer("OK"));
+                            await Ui.Until(() => dash.Enabled, 5);
+                        }
+                    });
+                }
+                finally
+                {
+                    (CtrlDashboard.LimitNum, CtrlDashboard.PageNum, CtrlDashboard.OffsetNum) = (50, 1, 0);
+                }
             }));
         }
 

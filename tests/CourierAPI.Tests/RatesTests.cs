@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
@@ -152,7 +151,7 @@ namespace CourierAPI.Tests
                 // JSON (here an APIUrl that names no API: an empty 404), and the call gives null.
                 request.ParcelList.Clear();
                 Assert.Null(await Failing(() => CourierClient.GetRatesAsync(request), "400 Bad Request: at least one parcel is required"));
-                await WithSetting("APIUrl", "http://127.0.0.1:5080/none/", async () =>
+                await Ui.WithSetting("APIUrl", "http://127.0.0.1:5080/none/", async () =>
                     Assert.Null(await Failing(() => CourierClient.GetShipmentAsync(1), "404 Not Found")));
             });
         }
@@ -168,22 +167,6 @@ namespace CourierAPI.Tests
             var result = call();
             Assert.Contains(message, await Ui.Answer("OK"));
             return await result;
-        }
-
-        /// <summary>Runs body with one user setting changed and the client re-initialised, then restores both.</summary>
-        private static async Task WithSetting(string name, string value, Func<Task> body)
-        {
-            var settings = (ApplicationSettingsBase)typeof(CourierClient).Assembly.GetType("CourierAPI.Properties.Settings")
-                .GetProperty("Default").GetValue(null);
-            var old = settings[name];
-            settings[name] = value;
-            CourierClient.InitializeClient();
-            try { await body(); }
-            finally
-            {
-                settings[name] = old;
-                CourierClient.InitializeClient();
-            }
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -188,6 +189,22 @@ namespace CourierAPI.Tests
             });
             Assert.NotNull(shipment);
             return shipment;
+        }
+
+        /// <summary>Runs body with one user setting changed and the client re-initialised, then restores both.</summary>
+        public static async Task WithSetting(string name, string value, Func<Task> body)
+        {
+            var settings = (ApplicationSettingsBase)typeof(CourierClient).Assembly.GetType("CourierAPI.Properties.Settings")
+                .GetProperty("Default").GetValue(null);
+            var old = settings[name];
+            settings[name] = value;
+            CourierClient.InitializeClient();
+            try { await body(); }
+            finally
+            {
+                settings[name] = old;
+                CourierClient.InitializeClient();
+            }
         }
 
         /// <summary>Every control under parent, depth first.</summary>
