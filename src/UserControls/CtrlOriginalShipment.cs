@@ -54,7 +54,7 @@ namespace CourierAPI.UserControls
             {
                 DataRow with_1 = ParcelTable.NewRow();
                 with_1.SetField("Description", Item.ParcelDescription);
-                with_1.SetField("Dimensions", String.Format("{0} cm x {1} cm x {2} cm", Item.SubmittedLengthCm, Item.ActualWidthCm, Item.SubmittedHeightCm));
+                with_1.SetField("Dimensions", String.Format("{0} cm x {1} cm x {2} cm", Item.SubmittedLengthCm, Item.SubmittedWidthCm, Item.SubmittedHeightCm));
                 with_1.SetField("Weight", String.Format("{0} kg", Item.SubmittedWeightKg));
                 with_1.SetField("Tracking Ref.", Item.TrackingReference);
                 with_1.SetField("Created", Convert.ToDateTime(Item.TimeCreated).ToString("dd MMM yyyy HH:mm"));
