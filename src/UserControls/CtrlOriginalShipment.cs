@@ -52,14 +52,14 @@ namespace CourierAPI.UserControls
             // ParcelsResponses must be non-null; an empty list leaves a grid with headers only.
             foreach (CourierAPI.Classes.CourierClient.ParcelsResponse Item in Response.ParcelsResponses)
             {
-                DataRow with_1 = ParcelTable.NewRow();
-                with_1.SetField("Description", Item.ParcelDescription);
-                with_1.SetField("Dimensions", String.Format("{0} cm x {1} cm x {2} cm", Item.SubmittedLengthCm, Item.SubmittedWidthCm, Item.SubmittedHeightCm));
-                with_1.SetField("Weight", String.Format("{0} kg", Item.SubmittedWeightKg));
-                with_1.SetField("Tracking Ref.", Item.TrackingReference);
-                with_1.SetField("Created", Convert.ToDateTime(Item.TimeCreated).ToString("dd MMM yyyy HH:mm"));
+                DataRow row = ParcelTable.NewRow();
+                row.SetField("Description", Item.ParcelDescription);
+                row.SetField("Dimensions", String.Format("{0} cm x {1} cm x {2} cm", Item.SubmittedLengthCm, Item.SubmittedWidthCm, Item.SubmittedHeightCm));
+                row.SetField("Weight", String.Format("{0} kg", Item.SubmittedWeightKg));
+                row.SetField("Tracking Ref.", Item.TrackingReference);
+                row.SetField("Created", Convert.ToDateTime(Item.TimeCreated).ToString("dd MMM yyyy HH:mm"));
 
-                ParcelTable.Rows.Add(with_1);
+                ParcelTable.Rows.Add(row);
             }
 
             gridParcel.DataSource = ParcelTable;
