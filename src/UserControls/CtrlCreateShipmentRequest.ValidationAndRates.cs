@@ -220,7 +220,7 @@ namespace CourierAPI.UserControls
                     clstOptInRates.Items.Clear();
                     _listOptInRates.Clear();
                     clstOptInTimeBased.Items.Clear();
-                    _listOptInTimeId.Clear();
+                    _listOptInTimeBasedRates.Clear();
                     // Each check list and its backing list are appended in the same order, so a
                     // checked index in GetRatesTableAsync picks the matching rate object.
                     foreach (var item in optInResponse.OptInRatesList)
@@ -233,7 +233,7 @@ namespace CourierAPI.UserControls
                     foreach (var item in optInResponse.TimeBasedRates)
                     {
                         clstOptInTimeBased.Items.Add($"{item.Name} - {item.ChargeValue:C}");
-                        _listOptInTimeId.Add(item);
+                        _listOptInTimeBasedRates.Add(item);
                     }
                 }
                 else
@@ -372,8 +372,8 @@ namespace CourierAPI.UserControls
                     foreach (int selectedItem in clstOptInTimeBased.CheckedIndices)
                     {
                         var newRow = dt.NewRow();
-                        newRow.SetField("Item", _listOptInTimeId[selectedItem].Name);
-                        newRow.SetField("Price", _listOptInTimeId[selectedItem].ChargeValue);
+                        newRow.SetField("Item", _listOptInTimeBasedRates[selectedItem].Name);
+                        newRow.SetField("Price", _listOptInTimeBasedRates[selectedItem].ChargeValue);
                         dt.Rows.Add(newRow);
                     }
                 }

@@ -44,7 +44,7 @@ namespace CourierAPI.UserControls
         /// Entries are matched to the checklist by index, not by Id.
         /// </summary>
         private readonly List<OptInRates> _listOptInRates = new List<OptInRates>();
-        private readonly List<OptInTimeBasedRates> _listOptInTimeId = new List<OptInTimeBasedRates>();
+        private readonly List<OptInTimeBasedRates> _listOptInTimeBasedRates = new List<OptInTimeBasedRates>();
 
         /// <summary>
         /// Holds the last create result, from either the test button or a confirmed shipment.
@@ -421,11 +421,11 @@ namespace CourierAPI.UserControls
 
                 List<int> lstTimeBased = new List<int>();
 
-                // Same positional rule: _listOptInTimeId must line up item for item with
+                // Same positional rule: _listOptInTimeBasedRates must line up item for item with
                 // clstOptInTimeBased.
                 foreach (int i in clstOptInTimeBased.CheckedIndices)
                 {
-                    lstTimeBased.Add(_listOptInTimeId[i].Id);
+                    lstTimeBased.Add(_listOptInTimeBasedRates[i].Id);
                 }
 
                 CreateShipmentRequest createShipmentRequest = new CreateShipmentRequest
