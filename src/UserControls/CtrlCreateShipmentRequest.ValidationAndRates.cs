@@ -289,12 +289,12 @@ namespace CourierAPI.UserControls
             foreach (var parcels in parcelsList)
             {
                 var newRow = _dtParcel.NewRow();
-                newRow.SetField(0, "Custom Parcel");
-                newRow.SetField(1, 15);
-                newRow.SetField(2, 10);
-                newRow.SetField(3, 10);
-                newRow.SetField(4, 5);
-                newRow.SetField(5, parcels.ParcelDescription);
+                newRow.SetField((int)ParcelColumns.PackageType, "Custom Parcel");
+                newRow.SetField((int)ParcelColumns.Length, 15);
+                newRow.SetField((int)ParcelColumns.Width, 10);
+                newRow.SetField((int)ParcelColumns.Height, 10);
+                newRow.SetField((int)ParcelColumns.Weight, 5);
+                newRow.SetField((int)ParcelColumns.ParcelContent, parcels.ParcelDescription);
                 _dtParcel.Rows.Add(newRow);
             }
         }

@@ -258,11 +258,11 @@ namespace CourierAPI.UserControls
                 // here.
                 Parcels parcel = new() {
 
-                    ParcelDescription       = (string)dr.ItemArray[0],
-                    SubmittedLengthCm       = (double)dr.ItemArray[1],
-                    SubmittedWidthCm        = (double)dr.ItemArray[2],
-                    SubmittedHeightCm       = (double)dr.ItemArray[3],
-                    SubmittedWeightKg       = (double)dr.ItemArray[4]
+                    ParcelDescription       = (string)dr.ItemArray[(int)EnumParcel.Description],
+                    SubmittedLengthCm       = (double)dr.ItemArray[(int)EnumParcel.Length],
+                    SubmittedWidthCm        = (double)dr.ItemArray[(int)EnumParcel.Width],
+                    SubmittedHeightCm       = (double)dr.ItemArray[(int)EnumParcel.Height],
+                    SubmittedWeightKg       = (double)dr.ItemArray[(int)EnumParcel.Weight]
                 };
 
                 parcelList.Add(parcel);
