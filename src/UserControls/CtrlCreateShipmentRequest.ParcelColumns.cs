@@ -11,7 +11,7 @@ namespace CourierAPI.UserControls
         /// </summary>
         private enum ParcelColumns
         {
-            PackageType,    // عمود اختيار نوع الطرد
+            PackageType,    // the package-type picker column
             Length, Width, Height,
             Weight,
             ParcelContent,
