@@ -497,7 +497,7 @@ namespace CourierAPI.UserControls
                         // When opened from an order, the control sits in the "FrmCreateShipment"
                         // dialog. DialogResult is set to OK before disposing so that the caller's
                         // ShowDialog returns OK.
-                        Form frm = (DevExpress.XtraEditors.XtraForm)Application.OpenForms["FrmCreateShipment"];
+                        Form frm = Application.OpenForms["FrmCreateShipment"];
 
                         if (frm is null)
                         {
