@@ -18,7 +18,7 @@ using static CourierAPI.Classes.CourierClient;
 
 namespace CourierAPI.Tests
 {
-    /// <summary>Jobs 1 (start), 2 (dashboard) and 12 (tabs), and the rules they rest on.</summary>
+    /// <summary>The start, the dashboard and the tabs, and the rules they rest on.</summary>
     public class DashboardTests
     {
         #region Jobs

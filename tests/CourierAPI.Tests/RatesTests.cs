@@ -13,7 +13,7 @@ using static CourierAPI.Classes.CourierClient;
 
 namespace CourierAPI.Tests
 {
-    /// <summary>Get Rates (job 3), Get Opt-In Rates (job 4) and the CourierClient rules they rest on.</summary>
+    /// <summary>Get Rates, Get Opt-In Rates and the CourierClient rules they rest on.</summary>
     public class RatesTests
     {
         [Fact]

@@ -26,7 +26,7 @@ using static CourierAPI.Classes.CourierClient;
 namespace CourierAPI.Tests
 {
     /// <summary>
-    /// Jobs 6-10: the shipment view, the find-shipment overlay, the account calls, the account
+    /// The shipment view, the find-shipment overlay, the account calls, the account
     /// statement and the API configuration, each driven from the main window against the courier
     /// API stand-in. Shipments the tests change are booked by the tests themselves.
     /// </summary>
@@ -39,7 +39,7 @@ namespace CourierAPI.Tests
 
         public void Dispose() => Directory.Delete(_folder, true);
 
-        #region Job 6: shipment view
+        #region Shipment view
         [Fact]
         public void ShipmentView_OpenedFromTheDashboard_ShowsTheShipmentItsParcelsAndItsOriginalDetails()
         {
@@ -127,7 +127,7 @@ namespace CourierAPI.Tests
         }
         #endregion
 
-        #region Job 7: find shipment overlay
+        #region Find shipment overlay
         [Fact]
         public void FindShipment_EmptyOrUnknownReferenceKeepsTheOverlay_AKnownOneOpensTheShipmentAndClosesIt()
         {
@@ -228,7 +228,7 @@ namespace CourierAPI.Tests
         }
         #endregion
 
-        #region Jobs 8-10: account calls, account statement, API configuration
+        #region Account calls, account statement, API configuration
         [Fact]
         public void AccountMenu_EachItemSendsItsRequestWithTheHandlersArgumentsAndGetsTheAnswer()
         {
