@@ -380,8 +380,7 @@ namespace DevExpress.XtraEditors
 
     /// <summary>
     /// A combo whose Properties.Items are its items. EditValue set before the items exist selects the
-    /// matching item once it is added. After a pick the whole text is selected, so SelectedText is the
-    /// picked item's text.
+    /// matching item once it is added.
     /// </summary>
     public class ComboBoxEdit : ComboBox, ISupportInitialize
     {
@@ -404,8 +403,6 @@ namespace DevExpress.XtraEditors
             get => base.SelectedIndex;
             set => base.SelectedIndex = value >= 0 && value < Items.Count ? value : -1;
         }
-
-        public new string SelectedText => SelectedIndex >= 0 ? GetItemText(SelectedItem) : base.SelectedText;
 
         internal void SelectEditValue()
         {
