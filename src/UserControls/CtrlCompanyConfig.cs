@@ -44,8 +44,8 @@ namespace CourierAPI.UserControls
         readonly string _conStr = Properties.Settings.Default.MelvinixECommConnection;
         DataTable _dtBranchInfo = new DataTable();
         /// <summary>
-        /// Order of the fields that are checked and saved. Latitude and longitude are not in this
-        /// list, so they are never validated.
+        /// Order of the fields that are checked on save. Latitude and longitude are not in this
+        /// list, so they are never validated, though they are saved.
         /// </summary>
         readonly List<TextEdit> _txtList = new List<TextEdit>();
         readonly Color _invalidColor = Color.FromArgb(255, 192, 192);
@@ -204,6 +204,9 @@ namespace CourierAPI.UserControls
                         row.SetField(EnumBranchInfo.City.GetHashCode(), txtCity.Text);
                         row.SetField(EnumBranchInfo.Province.GetHashCode(), txtProvince.Text);
                         row.SetField(EnumBranchInfo.Code.GetHashCode(), txtCode.Text);
+                        // The coordinate columns are decimals, so an empty field is stored as NULL.
+                        row.SetField(EnumBranchInfo.Latitude.GetHashCode(), txtLatitude.Text == "" ? null : txtLatitude.Text);
+                        row.SetField(EnumBranchInfo.Longitude.GetHashCode(), txtLongitude.Text == "" ? null : txtLongitude.Text);
                         row.SetField(EnumBranchInfo.ContactPerson.GetHashCode(), txtContactPerson.Text);
                         row.SetField(EnumBranchInfo.ContactNumber.GetHashCode(), txtContactNumber.Text);
                         row.SetField(EnumBranchInfo.WhatsAppLinks.GetHashCode(), txtWhatsAppLinks.Text);

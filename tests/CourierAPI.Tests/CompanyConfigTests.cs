@@ -31,6 +31,8 @@ namespace CourierAPI.Tests
                 try
                 {
                     Text(ctrl, "ContactNumber", changed);
+                    Text(ctrl, "Latitude", "-29.840000");
+                    Text(ctrl, "Longitude", "");
                     Ui.Later(Ui.Field<SimpleButton>(ctrl, "BtnSave").PerformClick);
                     Assert.Contains("Save Success", await Ui.Answer("OK"));
                     Assert.Equal(changed, Text(ctrl, "ContactNumber"));
@@ -40,10 +42,13 @@ namespace CourierAPI.Tests
                     ctrl = await Open(form, "Durban");
                     Assert.Equal(changed, Text(ctrl, "ContactNumber"));
                     Assert.Equal("Sipho Dlamini", Text(ctrl, "ContactPerson"));
+                    Assert.Equal(new[] { "-29.840000", "" }, new[] { Text(ctrl, "Latitude"), Text(ctrl, "Longitude") });
                 }
                 finally
                 {
                     Restore(ctrl, "Durban", "ContactNumber", "0315550404");
+                    Restore(ctrl, "Durban", "Latitude", -29.835m);
+                    Restore(ctrl, "Durban", "Longitude", 31.009m);
                 }
             }));
         }
