@@ -223,6 +223,8 @@ namespace CourierAPI.UserControls
             catch (Exception ex)
             {
                 XtraMessageBox.Show(ex.Message, $"SQL Update Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                // The save handler reports the failure, and the cached table and fields stay as they were.
+                throw;
             }
 
             _dtBranchInfo = table;

@@ -54,6 +54,34 @@ namespace CourierAPI.Tests
         }
 
         [Fact]
+        public void Save_ThatFails_IsReportedAsAFailure_KeepsTheTypedFields_AndTheBranchShowsItsSavedRow()
+        {
+            Ui.Run(() => Ui.WithMainForm(async form =>
+            {
+                var ctrl = await Open(form, "Durban");
+                try
+                {
+                    Text(ctrl, "City", "Durban North");
+                    // A coordinate typed with its hemisphere is not a number, so the row refuses it.
+                    Text(ctrl, "Latitude", "29.835 S");
+                    Ui.Later(Ui.Field<SimpleButton>(ctrl, "BtnSave").PerformClick);
+                    Assert.Contains("SQL Update Failed", await Ui.Answer("OK"));
+                    Assert.Contains("Update Failed", await Ui.Answer("OK"));
+                    Assert.Equal(new[] { "Durban North", "29.835 S" }, new[] { Text(ctrl, "City"), Text(ctrl, "Latitude") });
+
+                    var list = Ui.Field<ListBoxControl>(ctrl, "lstCompanies");
+                    list.SelectedItem = "Sandton";
+                    list.SelectedItem = "Durban";
+                    Assert.Equal(new[] { "Durban", "-29.835000" }, new[] { Text(ctrl, "City"), Text(ctrl, "Latitude") });
+                }
+                finally
+                {
+                    Restore(ctrl, "Durban", "City", "Durban");
+                }
+            }));
+        }
+
+        [Fact]
         public void Save_EmptyEnabledFieldFails_EmptyUncheckedFieldPasses_AllEmptyAndUncheckedIsAnError()
         {
             Ui.Run(() => Ui.WithMainForm(async form =>
